@@ -209,6 +209,29 @@ namespace FFBJoystick_Config
             PwmSpeed
         }
 
+        public enum FWVERSION
+        {
+            HW,
+            SW
+        }
+
+        /// <summary>
+        /// Command byte of a settings write: 16 stores the block on the device, 17 only applies it.
+        /// </summary>
+        public enum REQUEST
+        {
+            WRITE_DEVICE_NORESET = 16,
+            WRITE_DEVICE_APPLY = 17
+        }
+
+        /// <summary>
+        /// Index into PWM_MODES_NAME.
+        /// </summary>
+        public enum PWMOutMode_Type
+        {
+            RC_SERVO = 0
+        }
+
         /// <summary>
         /// An index outside the array throws IndexOutOfRangeException, as do the other index-based
         /// accessors.

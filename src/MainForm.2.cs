@@ -23,8 +23,9 @@ namespace FFBJoystick_Config
         /// </summary>
         enum APP_STATE
         {
-            IDLE = 0,
+            NO_ACTION = 0,
             WRITE_DEVIVE_REQUEST = 1,
+            READ_DEVICE_REQUEST = 2,
         }
 
 
@@ -188,16 +189,16 @@ namespace FFBJoystick_Config
         private void Update_ComboBox_GUI()
         {
             // Motor Driver Type
-            if (comboBox_Motor_Driver.InvokeRequired) comboBox_Motor_Driver.BeginInvoke(new MethodInvoker(() => { comboBox_Motor_Driver.SelectedIndex = devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.hBridgeMode); }));
-            else comboBox_Motor_Driver.SelectedIndex = devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.hBridgeMode);
+            if (comboBox_Motor_Driver.InvokeRequired) comboBox_Motor_Driver.BeginInvoke(new MethodInvoker(() => { comboBox_Motor_Driver.SelectedIndex = devData.GetAppConfigs((int)FFBData.APPCONFIG.Motor_Driver_Type); }));
+            else comboBox_Motor_Driver.SelectedIndex = devData.GetAppConfigs((int)FFBData.APPCONFIG.Motor_Driver_Type);
 
             // PWM Mode (Phase correct or Fast PWM)
-            if (comboBox_PWM_Mode.InvokeRequired) comboBox_PWM_Mode.BeginInvoke(new MethodInvoker(() => { comboBox_PWM_Mode.SelectedIndex = devData.GetPWMSetting((int)Devices.FFBMod.PWM_Param.PWM_Mode); }));
-            else comboBox_PWM_Mode.SelectedIndex = devData.GetPWMSetting((int)Devices.FFBMod.PWM_Param.PWM_Mode);
+            if (comboBox_PWM_Mode.InvokeRequired) comboBox_PWM_Mode.BeginInvoke(new MethodInvoker(() => { comboBox_PWM_Mode.SelectedIndex = devData.GetPWMSetting((int)FFBData.PWMSETTING.PwmMode); }));
+            else comboBox_PWM_Mode.SelectedIndex = devData.GetPWMSetting((int)FFBData.PWMSETTING.PwmMode);
 
             // PWM Speed (Frequency)
-            if (comboBox_PWM_Freq.InvokeRequired) comboBox_PWM_Freq.BeginInvoke(new MethodInvoker(() => { comboBox_PWM_Freq.SelectedIndex = devData.GetPWMSetting((int)Devices.FFBMod.PWM_Param.PWM_Speed); }));
-            else comboBox_PWM_Freq.SelectedIndex = devData.GetPWMSetting((int)Devices.FFBMod.PWM_Param.PWM_Speed);
+            if (comboBox_PWM_Freq.InvokeRequired) comboBox_PWM_Freq.BeginInvoke(new MethodInvoker(() => { comboBox_PWM_Freq.SelectedIndex = devData.GetPWMSetting((int)FFBData.PWMSETTING.PwmSpeed); }));
+            else comboBox_PWM_Freq.SelectedIndex = devData.GetPWMSetting((int)FFBData.PWMSETTING.PwmSpeed);
         }
 
 
@@ -269,28 +270,28 @@ namespace FFBJoystick_Config
 
         private void Update_Listbox_Log()
         {
-            lbLog.Log(ListBoxLog.Level.Info, "HW: {0} SW: {1}", devData.GetFWVersion((int)Devices.FFBMod.FWVersion.HW), devData.GetFWVersion((int)Devices.FFBMod.FWVersion.SW));
+            lbLog.Log(ListBoxLog.Level.Info, "HW: {0} SW: {1}", devData.GetFWVersion((int)FFBData.FWVERSION.HW), devData.GetFWVersion((int)FFBData.FWVERSION.SW));
 
             // The raw app-config bytes are logged as hex pairs separated by spaces.
             lbLog.Log(ListBoxLog.Level.Info, "App Config: " + BitConverter.ToString(devData.AppConfigs).Replace("-", " "));
-            lbLog.Log(ListBoxLog.Level.Info, "Gains X: " + string.Join(", ", devData.GetGainsArray((int)Devices.FFBMod.AXIS.Axis_X)));
-            lbLog.Log(ListBoxLog.Level.Info, "Gains Y: " + string.Join(", ", devData.GetGainsArray((int)Devices.FFBMod.AXIS.Axis_Y)));
+            lbLog.Log(ListBoxLog.Level.Info, "Gains X: " + string.Join(", ", devData.GetGainsArray((int)FFBData.AXIS.X)));
+            lbLog.Log(ListBoxLog.Level.Info, "Gains Y: " + string.Join(", ", devData.GetGainsArray((int)FFBData.AXIS.Y)));
             // PID_GND is logged without formatting, while the other four PID terms are logged to
             // two decimals. This matches how the form displays them.
-            lbLog.Log(ListBoxLog.Level.Info, "Pid X: {0} {1:0.00} {2:0.00} {3:0.00} {4:0.00}", devData.GetPidSetting((int)Devices.FFBMod.AXIS.Axis_X, (int)Devices.FFBMod.PIDS.PID_GND),
-                                                                                              devData.GetPidSetting((int)Devices.FFBMod.AXIS.Axis_X, (int)Devices.FFBMod.PIDS.PID_POUT),
-                                                                                              devData.GetPidSetting((int)Devices.FFBMod.AXIS.Axis_X, (int)Devices.FFBMod.PIDS.PID_IOUT),
-                                                                                              devData.GetPidSetting((int)Devices.FFBMod.AXIS.Axis_X, (int)Devices.FFBMod.PIDS.PID_DOUT),
-                                                                                              devData.GetPidSetting((int)Devices.FFBMod.AXIS.Axis_X, (int)Devices.FFBMod.PIDS.PID_FOUT));
-            lbLog.Log(ListBoxLog.Level.Info, "Pid Y: {0} {1:0.00} {2:0.00} {3:0.00} {4:0.00}", devData.GetPidSetting((int)Devices.FFBMod.AXIS.Axis_Y, (int)Devices.FFBMod.PIDS.PID_GND),
-                                                                                              devData.GetPidSetting((int)Devices.FFBMod.AXIS.Axis_Y, (int)Devices.FFBMod.PIDS.PID_POUT),
-                                                                                              devData.GetPidSetting((int)Devices.FFBMod.AXIS.Axis_Y, (int)Devices.FFBMod.PIDS.PID_IOUT),
-                                                                                              devData.GetPidSetting((int)Devices.FFBMod.AXIS.Axis_Y, (int)Devices.FFBMod.PIDS.PID_DOUT),
-                                                                                              devData.GetPidSetting((int)Devices.FFBMod.AXIS.Axis_Y, (int)Devices.FFBMod.PIDS.PID_FOUT));
+            lbLog.Log(ListBoxLog.Level.Info, "Pid X: {0} {1:0.00} {2:0.00} {3:0.00} {4:0.00}", devData.GetPidSetting((int)FFBData.AXIS.X, (int)FFBData.PID.MaxOutput),
+                                                                                              devData.GetPidSetting((int)FFBData.AXIS.X, (int)FFBData.PID.SampleTime),
+                                                                                              devData.GetPidSetting((int)FFBData.AXIS.X, (int)FFBData.PID.Kp),
+                                                                                              devData.GetPidSetting((int)FFBData.AXIS.X, (int)FFBData.PID.Ki),
+                                                                                              devData.GetPidSetting((int)FFBData.AXIS.X, (int)FFBData.PID.Kd));
+            lbLog.Log(ListBoxLog.Level.Info, "Pid Y: {0} {1:0.00} {2:0.00} {3:0.00} {4:0.00}", devData.GetPidSetting((int)FFBData.AXIS.Y, (int)FFBData.PID.MaxOutput),
+                                                                                              devData.GetPidSetting((int)FFBData.AXIS.Y, (int)FFBData.PID.SampleTime),
+                                                                                              devData.GetPidSetting((int)FFBData.AXIS.Y, (int)FFBData.PID.Kp),
+                                                                                              devData.GetPidSetting((int)FFBData.AXIS.Y, (int)FFBData.PID.Ki),
+                                                                                              devData.GetPidSetting((int)FFBData.AXIS.Y, (int)FFBData.PID.Kd));
 
             
-            lbLog.Log(ListBoxLog.Level.Info, "Motor X Speed Min: {0} - Max:{1}, Torque Min: {2} - Max:{3}", devData.GetDACSetting((int)Devices.FFBMod.AXIS.Axis_X, (int)Devices.FFBMod.DAC.Speed_Min), devData.GetDACSetting((int)Devices.FFBMod.AXIS.Axis_X, (int)Devices.FFBMod.DAC.Speed_Max), devData.GetDACSetting((int)Devices.FFBMod.AXIS.Axis_X, (int)Devices.FFBMod.DAC.Torque_Min), devData.GetDACSetting((int)Devices.FFBMod.AXIS.Axis_X, (int)Devices.FFBMod.DAC.Torque_Max));
-            lbLog.Log(ListBoxLog.Level.Info, "Motor Y Speed Min: {0} - Max:{1}, Torque Min: {2} - Max:{3}", devData.GetDACSetting((int)Devices.FFBMod.AXIS.Axis_Y, (int)Devices.FFBMod.DAC.Speed_Min), devData.GetDACSetting((int)Devices.FFBMod.AXIS.Axis_Y, (int)Devices.FFBMod.DAC.Speed_Max), devData.GetDACSetting((int)Devices.FFBMod.AXIS.Axis_Y, (int)Devices.FFBMod.DAC.Torque_Min), devData.GetDACSetting((int)Devices.FFBMod.AXIS.Axis_Y, (int)Devices.FFBMod.DAC.Torque_Max));
+            lbLog.Log(ListBoxLog.Level.Info, "Motor X Speed Min: {0} - Max:{1}, Torque Min: {2} - Max:{3}", devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin), devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax), devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin), devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax));
+            lbLog.Log(ListBoxLog.Level.Info, "Motor Y Speed Min: {0} - Max:{1}, Torque Min: {2} - Max:{3}", devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin), devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax), devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin), devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax));
 
 
             String msg_PWM_Mode;
@@ -306,14 +307,14 @@ namespace FFBJoystick_Config
 
 
             // Cut-off frequencies are logged to two decimals and sample times to three.
-            lbLog.Log(ListBoxLog.Level.Info, "Constant CF Freq.: {0:0.00}, Constant SampleTime: {1:0.000}",  devData.GetFilterParam((int)Devices.FFBMod.FilterParam.CF_CONSTANT),
-                                                                                                              devData.GetFilterParam((int)Devices.FFBMod.FilterParam.ST_CONSTANT));
-            lbLog.Log(ListBoxLog.Level.Info, "Damper CF Freq.  : {0:0.00}, Damper SampleTime  : {1:0.000}",  devData.GetFilterParam((int)Devices.FFBMod.FilterParam.CF_DAMPER),
-                                                                                                              devData.GetFilterParam((int)Devices.FFBMod.FilterParam.ST_DAMPER));
-            lbLog.Log(ListBoxLog.Level.Info, "Inertia CF Freq. : {0:0.00}, Inertia SampleTime : {1:0.000}",  devData.GetFilterParam((int)Devices.FFBMod.FilterParam.CF_INERTIA),
-                                                                                                              devData.GetFilterParam((int)Devices.FFBMod.FilterParam.ST_INERTIA));
-            lbLog.Log(ListBoxLog.Level.Info, "Friction CF Freq.: {0:0.00}, Friction SampleTime: {1:0.000}",  devData.GetFilterParam((int)Devices.FFBMod.FilterParam.CF_FRICTION),
-                                                                                                              devData.GetFilterParam((int)Devices.FFBMod.FilterParam.ST_FRICTION));
+            lbLog.Log(ListBoxLog.Level.Info, "Constant CF Freq.: {0:0.00}, Constant SampleTime: {1:0.000}",  devData.GetFilterParam((int)FFBData.FILTER_PARAM.Constant_CF_Freq),
+                                                                                                              devData.GetFilterParam((int)FFBData.FILTER_PARAM.Constant_SampleTime));
+            lbLog.Log(ListBoxLog.Level.Info, "Damper CF Freq.  : {0:0.00}, Damper SampleTime  : {1:0.000}",  devData.GetFilterParam((int)FFBData.FILTER_PARAM.Damper_CF_Freq),
+                                                                                                              devData.GetFilterParam((int)FFBData.FILTER_PARAM.Damper_SampleTime));
+            lbLog.Log(ListBoxLog.Level.Info, "Inertia CF Freq. : {0:0.00}, Inertia SampleTime : {1:0.000}",  devData.GetFilterParam((int)FFBData.FILTER_PARAM.Inertia_CF_Freq),
+                                                                                                              devData.GetFilterParam((int)FFBData.FILTER_PARAM.Inertia_SampleTime));
+            lbLog.Log(ListBoxLog.Level.Info, "Friction CF Freq.: {0:0.00}, Friction SampleTime: {1:0.000}",  devData.GetFilterParam((int)FFBData.FILTER_PARAM.Friction_CF_Freq),
+                                                                                                              devData.GetFilterParam((int)FFBData.FILTER_PARAM.Friction_SampleTime));
 
         }
 
@@ -366,7 +367,7 @@ namespace FFBJoystick_Config
                     }
 
                     // Show Pids
-                    string text_var = devData.GetPidSetting(k, (int)Devices.FFBMod.PIDS.PID_GND).ToString();
+                    string text_var = devData.GetPidSetting(k, (int)FFBData.PID.MaxOutput).ToString();
                     if (tboxArray_Pids[k, 0].InvokeRequired) tboxArray_Pids[k, 0].BeginInvoke(new MethodInvoker(() => { tboxArray_Pids[axis, 0].Text = text_var; }));
                     else tboxArray_Pids[k, 0].Text = text_var;
 
@@ -384,27 +385,27 @@ namespace FFBJoystick_Config
                 }
 
                 // Show FW Version
-                if (labelControl_FWVersion.InvokeRequired) labelControl_FWVersion.BeginInvoke(new MethodInvoker(() => { labelControl_FWVersion.Text = "v." + devData.GetFWVersion((int)Devices.FFBMod.FWVersion.HW).ToString() + "." + devData.GetFWVersion((int)Devices.FFBMod.FWVersion.SW).ToString(); }));
-                else labelControl_FWVersion.Text = "v." + devData.GetFWVersion((int)Devices.FFBMod.FWVersion.HW).ToString() + "." + devData.GetFWVersion((int)Devices.FFBMod.FWVersion.SW).ToString();
+                if (labelControl_FWVersion.InvokeRequired) labelControl_FWVersion.BeginInvoke(new MethodInvoker(() => { labelControl_FWVersion.Text = "v." + devData.GetFWVersion((int)FFBData.FWVERSION.HW).ToString() + "." + devData.GetFWVersion((int)FFBData.FWVERSION.SW).ToString(); }));
+                else labelControl_FWVersion.Text = "v." + devData.GetFWVersion((int)FFBData.FWVERSION.HW).ToString() + "." + devData.GetFWVersion((int)FFBData.FWVERSION.SW).ToString();
 
                 //Show APP Config values
-                if (togSwitch_INV_MOTOR_X.InvokeRequired) togSwitch_INV_MOTOR_X.BeginInvoke(new MethodInvoker(() => { togSwitch_INV_MOTOR_X.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Inv_Motor_X)); }));
-                else togSwitch_INV_MOTOR_X.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Inv_Motor_X));
+                if (togSwitch_INV_MOTOR_X.InvokeRequired) togSwitch_INV_MOTOR_X.BeginInvoke(new MethodInvoker(() => { togSwitch_INV_MOTOR_X.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.Invert_Output_X)); }));
+                else togSwitch_INV_MOTOR_X.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.Invert_Output_X));
 
-                if (togSwitch_INV_MOTOR_Y.InvokeRequired) togSwitch_INV_MOTOR_Y.BeginInvoke(new MethodInvoker(() => { togSwitch_INV_MOTOR_Y.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Inv_Motor_Y)); }));
-                else togSwitch_INV_MOTOR_Y.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Inv_Motor_Y));
+                if (togSwitch_INV_MOTOR_Y.InvokeRequired) togSwitch_INV_MOTOR_Y.BeginInvoke(new MethodInvoker(() => { togSwitch_INV_MOTOR_Y.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.Invert_Output_Y)); }));
+                else togSwitch_INV_MOTOR_Y.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.Invert_Output_Y));
 
-                if (togSwitch_AutoCenter.InvokeRequired) togSwitch_AutoCenter.BeginInvoke(new MethodInvoker(() => { togSwitch_AutoCenter.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Auto_Center)); }));
-                else togSwitch_AutoCenter.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Auto_Center));
+                if (togSwitch_AutoCenter.InvokeRequired) togSwitch_AutoCenter.BeginInvoke(new MethodInvoker(() => { togSwitch_AutoCenter.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.AutoCenter)); }));
+                else togSwitch_AutoCenter.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.AutoCenter));
 
-                if (togSwitch_AUTO_CALIBRAION.InvokeRequired) togSwitch_AUTO_CALIBRAION.BeginInvoke(new MethodInvoker(() => { togSwitch_AUTO_CALIBRAION.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Auto_Calibration)); }));
-                else togSwitch_AUTO_CALIBRAION.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Auto_Calibration));
+                if (togSwitch_AUTO_CALIBRAION.InvokeRequired) togSwitch_AUTO_CALIBRAION.BeginInvoke(new MethodInvoker(() => { togSwitch_AUTO_CALIBRAION.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.Auto_Calibration)); }));
+                else togSwitch_AUTO_CALIBRAION.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.Auto_Calibration));
 
-                if (toggleSwitch_InvertAxisX.InvokeRequired) toggleSwitch_InvertAxisX.BeginInvoke(new MethodInvoker(() => { toggleSwitch_InvertAxisX.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Invert_Axis_X)); }));
-                else toggleSwitch_InvertAxisX.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Invert_Axis_X));
+                if (toggleSwitch_InvertAxisX.InvokeRequired) toggleSwitch_InvertAxisX.BeginInvoke(new MethodInvoker(() => { toggleSwitch_InvertAxisX.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.Axis_Invert_X)); }));
+                else toggleSwitch_InvertAxisX.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.Axis_Invert_X));
 
-                if (toggleSwitch_InvertAxisY.InvokeRequired) toggleSwitch_InvertAxisY.BeginInvoke(new MethodInvoker(() => { toggleSwitch_InvertAxisY.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Invert_Axis_Y)); }));
-                else toggleSwitch_InvertAxisY.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)Devices.FFBMod.AppConfigsIndex.Invert_Axis_Y));
+                if (toggleSwitch_InvertAxisY.InvokeRequired) toggleSwitch_InvertAxisY.BeginInvoke(new MethodInvoker(() => { toggleSwitch_InvertAxisY.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.Axis_Invert_Y)); }));
+                else toggleSwitch_InvertAxisY.IsOn = Convert.ToBoolean(devData.GetAppConfigs((int)FFBData.APPCONFIG.Axis_Invert_Y));
 
                 // The combo boxes, DAC and filter sections are refreshed last, after the gains,
                 // PIDs and toggles.

@@ -623,8 +623,17 @@ namespace FFBJoystick_Config
 			}
 		}
 
+		/// <summary>
+		/// Enter commits the gain the same way leaving the box does; other keys are ignored.
+		/// </summary>
 		private void tboxArrayGains_KeyPress(object sender, KeyPressEventArgs e)
 		{
+			if (e.KeyChar != (char)Keys.Enter)
+			{
+				return;
+			}
+
+			tboxArrayGains_Leave(sender, e);
 		}
 	}
 }

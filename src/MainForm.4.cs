@@ -186,13 +186,13 @@ namespace FFBJoystick_Config
         private void togSwitch_INV_MOTOR_X_Toggled(object sender, EventArgs e)
         {
             // Each switch maps IsOn to 1 or 0, shows orange when on, and stores that byte in its
-            // Apps_Cfg slot. Nothing is sent to the device from a toggle.
+            // APPCONFIG slot. Nothing is sent to the device from a toggle.
             int val = ((this.togSwitch_INV_MOTOR_X.IsOn) ? (1) : (0));
             this.togSwitch_INV_MOTOR_X.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
             // GetHashCode on an enum value returns its underlying integer, so the second argument
             // is the slot's numeric index.
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.Apps_Cfg.motorInvert00.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.Invert_Output_X.GetHashCode()));
         }
 
         private void togSwitch_INV_MOTOR_Y_Toggled(object sender, EventArgs e)
@@ -200,7 +200,7 @@ namespace FFBJoystick_Config
             int val = ((this.togSwitch_INV_MOTOR_Y.IsOn) ? (1) : (0));
             this.togSwitch_INV_MOTOR_Y.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.Apps_Cfg.motorInvert01.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.Invert_Output_Y.GetHashCode()));
         }
 
         private void togSwitch_SWAP_FORCE_XY_Toggled(object sender, EventArgs e)
@@ -208,7 +208,7 @@ namespace FFBJoystick_Config
             int val = ((this.togSwitch_AutoCenter.IsOn) ? (1) : (0));
             this.togSwitch_AutoCenter.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.Apps_Cfg.autoCenterMode.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.AutoCenter.GetHashCode()));
         }
 
         private void togSwitch_AUTO_CALIBRAION_Toggled(object sender, EventArgs e)
@@ -216,7 +216,7 @@ namespace FFBJoystick_Config
             int val = ((this.togSwitch_AUTO_CALIBRAION.IsOn) ? (1) : (0));
             this.togSwitch_AUTO_CALIBRAION.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.Apps_Cfg.calibration.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.Auto_Calibration.GetHashCode()));
         }
 
         private void toggleSwitch_InvertAxisX_Toggled(object sender, EventArgs e)
@@ -224,15 +224,15 @@ namespace FFBJoystick_Config
             int val = ((this.toggleSwitch_InvertAxisX.IsOn) ? (1) : (0));
             this.toggleSwitch_InvertAxisX.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.Apps_Cfg.invertXAxis.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.Axis_Invert_X.GetHashCode()));
         }
 
         private void toggleSwitch_InvertAxisY_Toggled(object sender, EventArgs e)
         {
-            int val = ((this.toggleSwitch_InvertAxisX.IsOn) ? (1) : (0));
-            this.toggleSwitch_InvertAxisX.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
+            int val = ((this.toggleSwitch_InvertAxisY.IsOn) ? (1) : (0));
+            this.toggleSwitch_InvertAxisY.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.Apps_Cfg.invertYAxis.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.Axis_Invert_Y.GetHashCode()));
         }
 
         /// <summary>
@@ -577,8 +577,8 @@ namespace FFBJoystick_Config
             }
             // The stored frequency index is reused across modes, so one index is shown against
             // whichever list is loaded.
-            this.comboBox_PWM_Freq.SelectedIndex = this.devData.GetPWMSetting((int)(FFBData.PWM_Cfg.PWMOutFreq));
-            this.devData.SetPWMSetting((byte)(this.comboBox_PWM_Mode.SelectedIndex), (int)(FFBData.PWM_Cfg.PWMOutMode));
+            this.comboBox_PWM_Freq.SelectedIndex = this.devData.GetPWMSetting((int)(FFBData.PWMSETTING.PwmSpeed));
+            this.devData.SetPWMSetting((byte)(this.comboBox_PWM_Mode.SelectedIndex), (int)(FFBData.PWMSETTING.PwmMode));
         }
 
         private void comboBox_PWM_Mode_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
@@ -593,14 +593,14 @@ namespace FFBJoystick_Config
         {
             // The combo box index is stored as the motor driver value, so item order must match
             // the device's numbering.
-            this.devData.SetAppConfigs((byte)this.comboBox_Motor_Driver.SelectedIndex, (byte)FFBData.Apps_Cfg.motorDriver);
+            this.devData.SetAppConfigs((byte)this.comboBox_Motor_Driver.SelectedIndex, (byte)FFBData.APPCONFIG.Motor_Driver_Type);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
 
         private void comboBox_PWM_Freq_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            this.devData.SetPWMSetting((byte)this.comboBox_PWM_Freq.SelectedIndex, (int)(FFBData.PWM_Cfg.PWMOutFreq));
+            this.devData.SetPWMSetting((byte)this.comboBox_PWM_Freq.SelectedIndex, (int)(FFBData.PWMSETTING.PwmSpeed));
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
 
@@ -620,12 +620,12 @@ namespace FFBJoystick_Config
 
         /// <summary>
         /// Each filter value commits both on Leave and on Enter. Both paths parse the text, store
-        /// it in its Filter_Cfg slot and send an apply write. float.Parse throws on empty or
+        /// it in its FILTER_PARAM slot and send an apply write. float.Parse throws on empty or
         /// non-numeric text.
         /// </summary>
         private void textEdit_Constant_CF_Freq_Properties_Leave(object sender, EventArgs e)
         {
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Constant_CF_Freq.Text), (int)FFBData.Filter_Cfg.constant_centerFreq);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Constant_CF_Freq.Text), (int)FFBData.FILTER_PARAM.Constant_CF_Freq);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
@@ -639,14 +639,14 @@ namespace FFBJoystick_Config
             {
                 return;
             }
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Constant_CF_Freq.Text), (int)FFBData.Filter_Cfg.constant_centerFreq);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Constant_CF_Freq.Text), (int)FFBData.FILTER_PARAM.Constant_CF_Freq);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
 
         private void textEdit_Constant_SampleTime_Properties_Leave(object sender, EventArgs e)
         {
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Constant_SampleTime.Text), (int)FFBData.Filter_Cfg.constant_sampleTime);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Constant_SampleTime.Text), (int)FFBData.FILTER_PARAM.Constant_SampleTime);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
@@ -657,14 +657,14 @@ namespace FFBJoystick_Config
             {
                 return;
             }
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Constant_SampleTime.Text), (int)FFBData.Filter_Cfg.constant_sampleTime);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Constant_SampleTime.Text), (int)FFBData.FILTER_PARAM.Constant_SampleTime);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
 
         private void textEdit_Damper_CF_Freq_Properties_Leave(object sender, EventArgs e)
         {
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Damper_CF_Freq.Text), (int)FFBData.Filter_Cfg.damper_centerFreq);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Damper_CF_Freq.Text), (int)FFBData.FILTER_PARAM.Damper_CF_Freq);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
@@ -675,14 +675,14 @@ namespace FFBJoystick_Config
             {
                 return;
             }
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Damper_CF_Freq.Text), (int)FFBData.Filter_Cfg.damper_centerFreq);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Damper_CF_Freq.Text), (int)FFBData.FILTER_PARAM.Damper_CF_Freq);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
 
         private void textEdit_Damper_SampleTime_Properties_Leave(object sender, EventArgs e)
         {
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Damper_SampleTime.Text), (int)FFBData.Filter_Cfg.damper_sampleTime);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Damper_SampleTime.Text), (int)FFBData.FILTER_PARAM.Damper_SampleTime);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
@@ -693,7 +693,7 @@ namespace FFBJoystick_Config
             {
                 return;
             }
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Damper_SampleTime.Text), (int)FFBData.Filter_Cfg.damper_sampleTime);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Damper_SampleTime.Text), (int)FFBData.FILTER_PARAM.Damper_SampleTime);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
@@ -704,14 +704,14 @@ namespace FFBJoystick_Config
             {
                 return;
             }
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Inertia_CF_Freq.Text), (int)FFBData.Filter_Cfg.inertia_centerFreq);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Inertia_CF_Freq.Text), (int)FFBData.FILTER_PARAM.Inertia_CF_Freq);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
 
         private void textEdit_Inertia_CF_Freq_Properties_Leave(object sender, EventArgs e)
         {
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Inertia_CF_Freq.Text), (int)FFBData.Filter_Cfg.inertia_centerFreq);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Inertia_CF_Freq.Text), (int)FFBData.FILTER_PARAM.Inertia_CF_Freq);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
@@ -722,14 +722,14 @@ namespace FFBJoystick_Config
             {
                 return;
             }
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Inertia_SampleTime.Text), (int)FFBData.Filter_Cfg.inertia_sampleTime);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Inertia_SampleTime.Text), (int)FFBData.FILTER_PARAM.Inertia_SampleTime);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
 
         private void textEdit_Inertia_SampleTime_Properties_Leave(object sender, EventArgs e)
         {
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Inertia_SampleTime.Text), (int)FFBData.Filter_Cfg.inertia_sampleTime);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Inertia_SampleTime.Text), (int)FFBData.FILTER_PARAM.Inertia_SampleTime);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
@@ -740,14 +740,14 @@ namespace FFBJoystick_Config
             {
                 return;
             }
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Friction_CF_Freq.Text), (int)FFBData.Filter_Cfg.friction_centerFreq);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Friction_CF_Freq.Text), (int)FFBData.FILTER_PARAM.Friction_CF_Freq);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
 
         private void textEdit_Friction_CF_Freq_Properties_Leave(object sender, EventArgs e)
         {
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Friction_CF_Freq.Text), (int)FFBData.Filter_Cfg.friction_centerFreq);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Friction_CF_Freq.Text), (int)FFBData.FILTER_PARAM.Friction_CF_Freq);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
@@ -758,14 +758,14 @@ namespace FFBJoystick_Config
             {
                 return;
             }
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Friction_SampleTime.Text), (int)FFBData.Filter_Cfg.friction_sampleTime);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Friction_SampleTime.Text), (int)FFBData.FILTER_PARAM.Friction_SampleTime);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
 
         private void textEdit_Friction_SampleTime_Properties_Leave(object sender, EventArgs e)
         {
-            this.devData.SetFilterParameter(float.Parse(this.textEdit_Friction_SampleTime.Text), (int)FFBData.Filter_Cfg.friction_sampleTime);
+            this.devData.SetFilterParameter(float.Parse(this.textEdit_Friction_SampleTime.Text), (int)FFBData.FILTER_PARAM.Friction_SampleTime);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }

@@ -1249,6 +1249,7 @@ namespace FFBJoystick_Config
 			this.comboBox_Motor_Driver.Size = new System.Drawing.Size(163, 20);
 			this.comboBox_Motor_Driver.TabIndex = 0;
 			this.comboBox_Motor_Driver.ToolTip = "Select Motor Output Type";
+			this.comboBox_Motor_Driver.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.comboBox_Motor_Driver_Closed);
 			// 
 			// labelControl8
 			// 
@@ -1331,6 +1332,7 @@ namespace FFBJoystick_Config
 			this.comboBox_PWM_Freq.Size = new System.Drawing.Size(152, 20);
 			this.comboBox_PWM_Freq.TabIndex = 33;
 			this.comboBox_PWM_Freq.ToolTip = "Select PWM Frequency";
+			this.comboBox_PWM_Freq.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.comboBox_PWM_Freq_Closed);
 			// 
 			// comboBox_PWM_Mode
 			// 
@@ -1342,6 +1344,7 @@ namespace FFBJoystick_Config
 			this.comboBox_PWM_Mode.Size = new System.Drawing.Size(152, 20);
 			this.comboBox_PWM_Mode.TabIndex = 32;
 			this.comboBox_PWM_Mode.ToolTip = "Select PWM Mode";
+			this.comboBox_PWM_Mode.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.comboBox_PWM_Mode_Closed);
 			// 
 			// labelControl18
 			// 

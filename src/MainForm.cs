@@ -75,12 +75,6 @@ namespace FFBJoystick_Config
 
 
 
-        private enum APP_STATE : int
-        {
-            READ_DEVICE_REQUEST,
-            WRITE_DEVIVE_REQUEST
-        }
-
         private APP_STATE GLOBAL_STATUS;
         bool Blink_state = false;
 
@@ -540,10 +534,8 @@ namespace FFBJoystick_Config
 
         /// <summary>
         /// Sends data as one or more feature reports. Every chunk gets the report ID in byte 0 and
-        /// is padded to the full feature length. Each chunk copies up to MaxFeatureBufferSize
-        /// payload bytes into a buffer of that same size starting at index 1. A full-sized chunk
-        /// therefore needs one byte more than the buffer holds, and BlockCopy throws, which the
-        /// catch swallows.
+        /// is padded to the full feature length, so each carries up to MaxFeatureBufferSize - 1
+        /// payload bytes starting at index 1, as USBGetFeature reads them.
         /// </summary>
         public void USBSetFeature(byte Report_ID, byte[] data)
         {
@@ -566,7 +558,7 @@ namespace FFBJoystick_Config
                     while (offset < data.Length)
                     {
                         int remain = data.Length - offset;
-                        packetsizedata = remain > MaxFeatureBufferSize ? MaxFeatureBufferSize : remain;
+                        packetsizedata = remain > MaxFeatureBufferSize - 1 ? MaxFeatureBufferSize - 1 : remain;
                         byte[] transmitBuffer = new byte[MaxFeatureBufferSize];
                         transmitBuffer[0] = Report_ID;
                         Buffer.BlockCopy(data, offset, transmitBuffer, 1, packetsizedata);
