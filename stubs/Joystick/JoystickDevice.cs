@@ -18,7 +18,7 @@ namespace FFBJoystick.Standin
     /// </summary>
     public class JoystickDevice : HidDevice
     {
-        public const int BlockLength = 156;
+        private const int BlockLength = 156;
         private const int GainsOffset = 14;
         private static readonly DeviceList RealDevices = DeviceList.Local;
         private static readonly int[] AxisMin = { -7500, -6000 };
@@ -76,7 +76,7 @@ namespace FFBJoystick.Standin
             port.RaiseChanged();
         }
 
-        public bool Plugged { get { return plugged; } }
+        internal bool Plugged { get { return plugged; } }
 
         /// <summary>
         /// The last command byte received by SET_FEATURE.
@@ -145,7 +145,7 @@ namespace FFBJoystick.Standin
             return new JoystickStream(this);
         }
 
-        public static ushort Crc16(byte[] data, int length)
+        private static ushort Crc16(byte[] data, int length)
         {
             ushort crc = 0xFFFF;
             for (int i = 0; i < length; i++)
