@@ -14,9 +14,16 @@ namespace FFBJoystick_Config.Tests
     /// </summary>
     public class RuleTests
     {
+        /// <summary>
+        /// Types text one key at a time, as a user does, then presses Enter or leaves the box.
+        /// </summary>
         private static void Type(TextBox box, string text, bool enter)
         {
-            box.Text = text;
+            for (int i = 0; i < text.Length; i++)
+            {
+                Ui.Raise(box, "OnKeyPress", new KeyPressEventArgs(text[i]));
+                box.Text = text.Substring(0, i + 1);
+            }
             if (enter)
             {
                 Ui.Enter(box);
@@ -39,6 +46,11 @@ namespace FFBJoystick_Config.Tests
             using (var app = new App())
             {
                 byte[] saved = app.Joystick.Saved;
+                var speedX = app.Get<RangeTrackBarControl>("rangeTrackBarSpeed_X");
+                Ui.Run(() => Type(app.Get<SpinEdit>("spinEdit_Max_Speed_X"), "8000", enter: true));
+                Assert.Equal(17, app.Joystick.LastCommand);
+                Assert.Equal(new[] { 500, 8000 }, new[] { app.Live.GetDACSetting(0, (int)FFBData.DACSETTING.SpeedMin), app.Live.GetDACSetting(0, (int)FFBData.DACSETTING.SpeedMax) });
+                Assert.Equal(new[] { 500, 8000 }, Ui.Run(() => new[] { speedX.Value.Minimum, speedX.Value.Maximum }));
                 Ui.Run(() =>
                 {
                     Ui.Raise(app.Get<TrackBarControl>("trb_Custom_Gain_Y"), "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 120));
@@ -48,7 +60,6 @@ namespace FFBJoystick_Config.Tests
                     Type(app.Get<TextEdit>("textEdit_Constant_CF_Freq"), "7.5", enter: false);
                     Type(app.Get<SpinEdit>("spinEdit_Min_Torque_Y"), "444", enter: true);
                     Ui.Raise(app.Get<SpinEdit>("spinEdit_Home_Speed"), "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 120));
-                    var speedX = app.Get<RangeTrackBarControl>("rangeTrackBarSpeed_X");
                     speedX.Value = new TrackBarRange(1000, 5000);
                     Ui.Release(speedX);
                     Pick(app.Get<ComboBoxEdit>("comboBox_Motor_Driver"), 2);

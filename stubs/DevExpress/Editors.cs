@@ -182,9 +182,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// A numeric editor: the value is typed, spun with the Up / Down keys or the mouse wheel, or set
-    /// by code, and kept within 0..MaxValue when MaxValue is set. Properties.ValueChanged fires on
-    /// every change of the value and not otherwise.
+    /// A numeric editor: the value is spun with the Up / Down keys or the mouse wheel, or set by
+    /// code, and kept within 0..MaxValue when MaxValue is set. Typed text becomes the value when
+    /// Enter is pressed or the editor is left, before its own KeyPress / Leave handlers run.
+    /// Properties.ValueChanged fires on every change of the value and not otherwise.
     /// </summary>
     public class SpinEdit : TextEdit
     {
@@ -233,14 +234,28 @@ namespace DevExpress.XtraEditors
             set { Value = Convert.ToDecimal(value, CultureInfo.CurrentCulture); }
         }
 
-        protected override void OnTextChanged(EventArgs e)
+        /// <summary>
+        /// Takes the typed text as the value; text that is not a number is put back to the value.
+        /// </summary>
+        private void Commit()
         {
             decimal typed;
-            if (decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out typed) && typed != value)
+            Value = decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out typed) ? typed : value;
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r')
             {
-                Value = typed;
+                Commit();
             }
-            base.OnTextChanged(e);
+            base.OnKeyPress(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            Commit();
+            base.OnLeave(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
