@@ -167,17 +167,15 @@ namespace FFBJoystick_Config
             {
                 // This may be called from a non-UI thread. In that case the update is posted to
                 // the UI thread with BeginInvoke and runs later, not before this method returns.
-                if (labelControlStatus.InvokeRequired) labelControlStatus.BeginInvoke(new MethodInvoker(() => { labelControlStatus.ForeColor = System.Drawing.Color.Green; labelControlStatus.Text = Device_Name; }));
-                else { labelControlStatus.ForeColor = System.Drawing.Color.Green; labelControlStatus.Text = Device_Name; }
                 // StateIndex 1 marks the USB indicator as connected, and 0 marks it as
-                // disconnected.
-                stateIndicator_USB.StateIndex = 1;
+                // disconnected; it is set with the label, on the UI thread.
+                if (labelControlStatus.InvokeRequired) labelControlStatus.BeginInvoke(new MethodInvoker(() => { labelControlStatus.ForeColor = System.Drawing.Color.Green; labelControlStatus.Text = Device_Name; stateIndicator_USB.StateIndex = 1; }));
+                else { labelControlStatus.ForeColor = System.Drawing.Color.Green; labelControlStatus.Text = Device_Name; stateIndicator_USB.StateIndex = 1; }
             }
             else
             {
-                if (labelControlStatus.InvokeRequired) labelControlStatus.BeginInvoke(new MethodInvoker(() => {  labelControlStatus.ForeColor = System.Drawing.Color.Silver; labelControlStatus.Text = "STM32 FFBJoystick Not Found"; }));
-                else { labelControlStatus.ForeColor = System.Drawing.Color.Silver; labelControlStatus.Text = "STM32 FFBJoystick Not Found"; }
-                stateIndicator_USB.StateIndex = 0;
+                if (labelControlStatus.InvokeRequired) labelControlStatus.BeginInvoke(new MethodInvoker(() => {  labelControlStatus.ForeColor = System.Drawing.Color.Silver; labelControlStatus.Text = "STM32 FFBJoystick Not Found"; stateIndicator_USB.StateIndex = 0; }));
+                else { labelControlStatus.ForeColor = System.Drawing.Color.Silver; labelControlStatus.Text = "STM32 FFBJoystick Not Found"; stateIndicator_USB.StateIndex = 0; }
             }
         }
 

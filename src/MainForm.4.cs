@@ -35,10 +35,9 @@ namespace FFBJoystick_Config
             // box shows the limit the device will get.
             for (int iter = 0; iter < 2; iter++)
             {
-                // float.Parse uses the current culture and throws on empty or non-numeric text. An
-                // empty column-0 box therefore stops here, before the empty-text default further
-                // down is reached.
-                float iter_pid = float.Parse(tboxArray_Pids[iter, 0].Text);
+                // float.Parse uses the current culture and throws on empty or non-numeric text, so
+                // an empty column-0 box is taken as 0, as the empty-text default further down.
+                float iter_pid = tboxArray_Pids[iter, 0].Text == "" ? 0 : float.Parse(tboxArray_Pids[iter, 0].Text);
 
                 if (iter_pid > this.MAX_DAC_OUT_VOLT)
                 {
@@ -98,7 +97,7 @@ namespace FFBJoystick_Config
 
             for (int iter = 0; iter < 2; iter++)
             {
-                float iter_pid = float.Parse(tboxArray_Pids[iter, 0].Text);
+                float iter_pid = tboxArray_Pids[iter, 0].Text == "" ? 0 : float.Parse(tboxArray_Pids[iter, 0].Text);
 
                 if (iter_pid > this.MAX_DAC_OUT_VOLT)
                 {
@@ -253,7 +252,7 @@ namespace FFBJoystick_Config
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 string fileName = openFileDialog1.FileName;
-                openFileDialog1.OpenFile();
+                openFileDialog1.OpenFile().Close();
 
                 FileStream openFileStream = File.OpenRead(fileName);
                 byte[] loadFileData = new byte[openFileStream.Length];
@@ -263,8 +262,9 @@ namespace FFBJoystick_Config
                 this.devData.ProcessInDataArray(loadFileData, 0);
 
                 // Removing the executable folder prefix gives a path relative to it. For example,
-                // folder "C:\App" and file "C:\App\cfg\a.ffb" give ".\cfg\a.ffb".
-                outMsg = "Load FFBJoystick Config from file: ." + openFileDialog1.FileName.Remove(0, assemblyFolder.Length);
+                // folder "C:\App" and file "C:\App\cfg\a.ffb" give ".\cfg\a.ffb". A file in
+                // another folder is named in full.
+                outMsg = "Load FFBJoystick Config from file: " + (fileName.StartsWith(assemblyFolder + "\\") ? "." + fileName.Remove(0, assemblyFolder.Length) : fileName);
                 lbLog.Log(ListBoxLog.Level.Warning, outMsg);
                 this.Update_Listbox_Log();
 
@@ -300,7 +300,7 @@ namespace FFBJoystick_Config
                     strm.Write(cfgData, 0, cfgData.Length);
                 }
 
-                outMsg = "Save FFBJoystick Config to file: ." + fSaveDialog.FileName.Remove(0, assemblyFolder.Length);
+                outMsg = "Save FFBJoystick Config to file: " + (fSaveDialog.FileName.StartsWith(assemblyFolder + "\\") ? "." + fSaveDialog.FileName.Remove(0, assemblyFolder.Length) : fSaveDialog.FileName);
                 lbLog.Log(ListBoxLog.Level.Warning, outMsg);
                 this.Update_Listbox_Log();
             }

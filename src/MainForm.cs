@@ -372,6 +372,12 @@ namespace FFBJoystick_Config
                         // The buffer must be at least MaxInputReportLength long, because BeginRead
                         // is given the full report length.
                         this.INReport_buffer = new byte[this.MaxINBufferSize];
+                        // A scan after a device change opens a new stream, so the previous one is
+                        // closed first.
+                        if (FFBJoystik_Stream != null)
+                        {
+                            FFBJoystik_Stream.Close();
+                        }
                         if (FFBJoystick_Device.TryOpen(out FFBJoystik_Stream))
                         {
                             this.DeviceConnected = true;
@@ -549,6 +555,7 @@ namespace FFBJoystick_Config
                 // A separate stream is opened for feature transfers so the IN-report stream, which
                 // has a read pending, is left untouched.
                 if (FFBJoystick_Device.TryOpen(out featureStream))
+                using (featureStream)
                 {
                     // The 10 s timeout bounds how long a stalled device can block the caller,
                     // which may be the UI thread.
@@ -613,6 +620,7 @@ namespace FFBJoystick_Config
             {
                 HidStream featureStream;
                 if (FFBJoystick_Device.TryOpen(out featureStream))
+                using (featureStream)
                 {
                     featureStream.ReadTimeout = 10000;
                     while (offset < count)
@@ -623,12 +631,11 @@ namespace FFBJoystick_Config
                         // For a chunk that is not the last one, MaxFeatureBufferSize - 1 payload
                         // bytes are taken and offset advances by that amount. For example, with a
                         // 65-byte feature length and count 100: the first pass takes 64 bytes, and
-                        // the second has remain 36, so it copies 35 and advances by 36. The final
-                        // byte of the tail stays zero.
-                        int remain = offset + MaxFeatureBufferSize < count ? MaxFeatureBufferSize : count - offset;
+                        // the second has remain 36, so it copies all 36.
+                        int remain = offset + MaxFeatureBufferSize - 1 < count ? MaxFeatureBufferSize - 1 : count - offset;
                         packetsizedata = remain;
-                        Buffer.BlockCopy(buffer, 1, frombuffer, offset, packetsizedata - 1);
-                        offset += packetsizedata == MaxFeatureBufferSize ? packetsizedata - 1 : packetsizedata;
+                        Buffer.BlockCopy(buffer, 1, frombuffer, offset, packetsizedata);
+                        offset += packetsizedata;
                     }
                     featureStream.Close();
                 }

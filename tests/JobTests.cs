@@ -117,6 +117,7 @@ namespace FFBJoystick_Config.Tests
                 });
                 Assert.Contains(app.Log, line => line.Contains("HW: 1 SW: 7"));
                 Assert.Contains(app.Log, line => line.Contains("Gains X: 255, 200, 180"));
+                Assert.Equal(app.Joystick.Live, app.Form.USBGetFeature(0, 156));
 
                 FFBData changed = app.Live;
                 changed.SetGainSetting(33, 1, (int)FFBData.GAIN.RampGain);
@@ -237,7 +238,7 @@ namespace FFBJoystick_Config.Tests
             {
                 Ui.Post(() => app.Get<Button>("Button_Save").PerformClick());
                 Ui.Answer("Save", dialog => Ui.All(dialog).OfType<ComboBox>().Single(c => c.Text == "default.ffb").Text = path);
-                Ui.Until(() => app.Log.Any(line => line.Contains("Save FFBJoystick Config to file")), "the log line");
+                Ui.Until(() => app.Log.Any(line => line.EndsWith("Save FFBJoystick Config to file: " + path)), "the log line naming the file");
 
                 Assert.Equal(app.Joystick.Live, File.ReadAllBytes(path));
             }
@@ -256,7 +257,7 @@ namespace FFBJoystick_Config.Tests
 
                 Ui.Post(() => app.Get<Button>("Buttun_Load").PerformClick());
                 Ui.Answer("Open", dialog => Ui.All(dialog).OfType<ComboBox>().Single(c => c.Text == "default.ffb").Text = path);
-                Ui.Until(() => app.Log.Any(line => line.Contains("Load FFBJoystick Config from file")), "the log line");
+                Ui.Until(() => app.Log.Any(line => line.EndsWith("Load FFBJoystick Config from file: " + path)), "the log line naming the file");
 
                 Thread.Sleep(1200);
                 Assert.Equal(42, Ui.Run(() => app.Get<TrackBarControl>("trb_Friction_Gain_X").Value));

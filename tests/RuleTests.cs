@@ -116,6 +116,10 @@ namespace FFBJoystick_Config.Tests
                     Type(app.Get<TextEdit>("tb_MaxOutput_X"), "20000", enter: true);
                     Type(app.Get<TextEdit>("tb_MaxOutput_Y"), "-5", enter: false);
                     Type(app.Get<TextEdit>("tb_Ki_Y"), "0.42", enter: true);
+                    app.Get<TextEdit>("tb_MaxOutput_Y").Text = "";
+                    Type(app.Get<TextEdit>("tb_Kd_X"), "0.9", enter: false);
+                    app.Get<TextEdit>("tb_MaxOutput_Y").Text = "";
+                    Type(app.Get<TextEdit>("tb_Kd_Y"), "0.8", enter: true);
                     Type(app.Get<SpinEdit>("spinEdit_Dead_Zone_X"), "12000", enter: true);
                 });
 
@@ -126,6 +130,8 @@ namespace FFBJoystick_Config.Tests
                 Assert.Equal(0f, live.GetPidSetting(1, (int)FFBData.PID.MaxOutput));
                 Assert.Equal(0.42f, live.GetPidSetting(1, (int)FFBData.PID.Ki));
                 Assert.Equal(1.5f, live.GetPidSetting(1, (int)FFBData.PID.Kp));
+                Assert.Equal(0.9f, live.GetPidSetting(0, (int)FFBData.PID.Kd));
+                Assert.Equal(0.8f, live.GetPidSetting(1, (int)FFBData.PID.Kd));
                 Assert.Equal(9999, live.GetDACSetting(0, 4));
             }
         }
