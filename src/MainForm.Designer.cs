@@ -354,7 +354,7 @@ namespace FFBJoystick_Config
 			this.svgImageBox_Exit.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("svgImageBox_Exit.SvgImage")));
 			this.svgImageBox_Exit.TabIndex = 2;
 			this.svgImageBox_Exit.Text = "svgImageBox2";
-			this.svgImageBox_Exit.Click += new System.EventHandler(this.svgImageBox2_Click);
+			this.svgImageBox_Exit.Click += new System.EventHandler(this.svgImageBox_Exit_Click);
 			// 
 			// labelControl1
 			// 
@@ -1225,7 +1225,7 @@ namespace FFBJoystick_Config
 			this.togSwitch_AutoCenter.Name = "togSwitch_AutoCenter";
 			this.togSwitch_AutoCenter.Properties.OffText = "Off";
 			this.togSwitch_AutoCenter.Properties.OnText = "On";
-			this.togSwitch_AutoCenter.Properties.Toggled += new System.EventHandler(this.togSwitch_SWAP_FORCE_XY_Toggled);
+			this.togSwitch_AutoCenter.Properties.Toggled += new System.EventHandler(this.togSwitch_AutoCenter_Toggled);
 			this.togSwitch_AutoCenter.Properties.MouseUp += new System.Windows.Forms.MouseEventHandler(this.GUI_Control_MouseUp_Event);
 			this.togSwitch_AutoCenter.Size = new System.Drawing.Size(95, 25);
 			this.togSwitch_AutoCenter.TabIndex = 28;

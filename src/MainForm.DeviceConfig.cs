@@ -443,10 +443,10 @@ namespace FFBJoystick_Config
 			{
 				lbLog.Log(ListBoxLog.Level.Warning, "Read from FFB Device.");
 
-				int temp = 3;
+				int retries = 3;
 				// Tries up to three reads. A CRC mismatch waits 1 ms and tries again; after the
 				// third failure only an error is logged and devData keeps its old values.
-				while (temp-- > 0)
+				while (retries-- > 0)
 				{
 					// The buffer is requested one byte longer than the payload, and the first byte
 					// is the report ID returned by the read, not settings data.
@@ -461,10 +461,10 @@ namespace FFBJoystick_Config
 
 					if (crc_usb == crc)
 					{
-						// Setting temp to zero ends the retry loop as well, but the return below
+						// Setting retries to zero ends the retry loop as well, but the return below
 						// leaves first, so the error log line after the loop never runs on
 						// success.
-						temp = 0;
+						retries = 0;
 						int index = 0;
 
 						devData.ProcessInDataArray(buffRead, index);

@@ -16,18 +16,18 @@ namespace FFBJoystick_Config
         /// </summary>
         private void tboxArrayPids_Leave(object sender, EventArgs e)
         {
-            int dac_out = 0;
+            int axis = 0;
             DevExpress.XtraEditors.TextEdit tbox = sender as DevExpress.XtraEditors.TextEdit;
 
             // The row comes from the control name: "_X" selects row 0 and "_Y" selects row 1. A
             // name with neither keeps row 0.
             if (tbox.Name.Contains("_X"))
             {
-                dac_out = 0;
+                axis = 0;
             }
             else if (tbox.Name.Contains("_Y"))
             {
-                dac_out = 1;
+                axis = 1;
             }
 
             // Column 0 of each row is clamped to MIN/MAX_DAC_OUT_VOLT on every commit, whichever
@@ -55,17 +55,17 @@ namespace FFBJoystick_Config
             // stored, and the device write happens inside the match, once per commit.
             for (int param = 0; param < this.tboxArray_Pids.GetLength(1); param++)
             {
-                if (tboxArray_Pids[dac_out, param].Name == tbox.Name)
+                if (tboxArray_Pids[axis, param].Name == tbox.Name)
                 {
                     // Empty text is replaced by "0.00" so the parse below has a value to store.
                     if (tbox.Text == "")
                     {
                         tbox.Text = "0.00";
-                        devData.SetPidSetting(float.Parse(tboxArray_Pids[dac_out, param].Text), dac_out, param);
+                        devData.SetPidSetting(float.Parse(tboxArray_Pids[axis, param].Text), axis, param);
                     }
                     else
                     {
-                        devData.SetPidSetting(float.Parse(tboxArray_Pids[dac_out, param].Text), dac_out, param);
+                        devData.SetPidSetting(float.Parse(tboxArray_Pids[axis, param].Text), axis, param);
                     }
 
                     Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
@@ -78,7 +78,7 @@ namespace FFBJoystick_Config
         /// </summary>
         private void tboxArrayPids_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int dac_out = 0;
+            int axis = 0;
             DevExpress.XtraEditors.TextEdit tbox = sender as DevExpress.XtraEditors.TextEdit;
 
             if (e.KeyChar != (char)Keys.Enter)
@@ -88,11 +88,11 @@ namespace FFBJoystick_Config
 
             if (tbox.Name.Contains("_X"))
             {
-                dac_out = 0;
+                axis = 0;
             }
             else if (tbox.Name.Contains("_Y"))
             {
-                dac_out = 1;
+                axis = 1;
             }
 
             for (int iter = 0; iter < 2; iter++)
@@ -113,16 +113,16 @@ namespace FFBJoystick_Config
 
             for (int param = 0; param < this.tboxArray_Pids.GetLength(1); param++)
             {
-                if (tboxArray_Pids[dac_out, param].Name == tbox.Name)
+                if (tboxArray_Pids[axis, param].Name == tbox.Name)
                 {
                     if (tbox.Text == "")
                     {
                         tbox.Text = "0.00";
-                        devData.SetPidSetting(float.Parse(tboxArray_Pids[dac_out, param].Text), dac_out, param);
+                        devData.SetPidSetting(float.Parse(tboxArray_Pids[axis, param].Text), axis, param);
                     }
                     else
                     {
-                        devData.SetPidSetting(float.Parse(tboxArray_Pids[dac_out, param].Text), dac_out, param);
+                        devData.SetPidSetting(float.Parse(tboxArray_Pids[axis, param].Text), axis, param);
                     }
 
                     Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
@@ -202,7 +202,7 @@ namespace FFBJoystick_Config
             this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.Invert_Output_Y.GetHashCode()));
         }
 
-        private void togSwitch_SWAP_FORCE_XY_Toggled(object sender, EventArgs e)
+        private void togSwitch_AutoCenter_Toggled(object sender, EventArgs e)
         {
             int val = ((this.togSwitch_AutoCenter.IsOn) ? (1) : (0));
             this.togSwitch_AutoCenter.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));

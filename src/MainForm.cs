@@ -306,7 +306,7 @@ namespace FFBJoystick_Config
             }
         }
 
-        private void svgImageBox2_Click(object sender, EventArgs e)
+        private void svgImageBox_Exit_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -409,9 +409,9 @@ namespace FFBJoystick_Config
                 if (result.IsCompleted)
                 {
                     FFBJoystik_Stream.EndRead(result);
-                    byte[] tt = new byte[16];
-                    Buffer.BlockCopy(INReport_buffer, 1, tt, 0, tt.Length);
-                    queue_HidReport.Enqueue(tt);
+                    byte[] report = new byte[16];
+                    Buffer.BlockCopy(INReport_buffer, 1, report, 0, report.Length);
+                    queue_HidReport.Enqueue(report);
                     result = null;
                 }
             }
@@ -442,9 +442,9 @@ namespace FFBJoystick_Config
                     if (this.result.IsCompleted)
                     {
                         FFBJoystik_Stream.EndRead(result);
-                        byte[] tt = new byte[copy_size];
-                        Buffer.BlockCopy(INReport_buffer, copy_offset, tt, 0, copy_size);
-                        queue_HidReport.Enqueue(tt);
+                        byte[] report = new byte[copy_size];
+                        Buffer.BlockCopy(INReport_buffer, copy_offset, report, 0, copy_size);
+                        queue_HidReport.Enqueue(report);
                         copy_offset += copy_size;
                         // After forces and positions come the calibrated minimums (2 * 4 = 8
                         // bytes, bytes 17..24) and then the maximums (8 bytes, bytes 25..32).
