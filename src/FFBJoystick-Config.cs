@@ -263,7 +263,7 @@ namespace FFBJoystick_Config
 
         public byte GetGainSetting(int axis, int index)
         {
-            return (byte)Gains.GetValue(axis, index); ;
+            return (byte)Gains.GetValue(axis, index);
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace FFBJoystick_Config
 
         public float GetPidSetting(int axis, int index)
         {
-            return (float)Pids.GetValue(axis, index); ;
+            return (float)Pids.GetValue(axis, index);
         }
 
         public void SetDACSetting(int value, int axis, int index)
@@ -325,7 +325,7 @@ namespace FFBJoystick_Config
 
         public int GetDACSetting(int axis, int index)
         {
-            return (int)DACSettings.GetValue(axis, index); ;
+            return (int)DACSettings.GetValue(axis, index);
         }
 
         public void SetPWMSetting(byte value, int index)
@@ -335,12 +335,12 @@ namespace FFBJoystick_Config
 
         public byte GetPWMSetting(int index)
         {
-            return (byte)PWMSettings.GetValue(index); ;
+            return (byte)PWMSettings.GetValue(index);
         }
 
         public float GetFilterParam(int index)
         {
-            return (float)FilterParameter.GetValue(index); ;
+            return (float)FilterParameter.GetValue(index);
         }
         
         public void SetFilterParameter(float value, int index)

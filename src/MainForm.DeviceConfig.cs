@@ -453,11 +453,11 @@ namespace FFBJoystick_Config
 					byte[] buffRead = USBGetFeature(0, devData.GetDataLenght() + 1);	// Ignore return on first byte.
 
 					// Check CRC
-					UInt16 crc_usb = BitConverter.ToUInt16(buffRead, (int)(devData.GetDataLenght() - 2));
+					UInt16 crc_usb = BitConverter.ToUInt16(buffRead, devData.GetDataLenght() - 2);
 					// The CRC covers every byte before the last two, and the stored CRC is read
 					// from those last two bytes in little-endian order; both offsets use the same
 					// length, so changing the payload size only needs GetDataLenght to change.
-					UInt16 crc = crc16(buffRead, (int)(devData.GetDataLenght() - 2));
+					UInt16 crc = crc16(buffRead, devData.GetDataLenght() - 2);
 
 					if (crc_usb == crc)
 					{
@@ -465,9 +465,8 @@ namespace FFBJoystick_Config
 						// leaves first, so the error log line after the loop never runs on
 						// success.
 						retries = 0;
-						int index = 0;
 
-						devData.ProcessInDataArray(buffRead, index);
+						devData.ProcessInDataArray(buffRead, 0);
 
 						Update_MainForm_GUI();
 						Update_Listbox_Log();
@@ -505,13 +504,11 @@ namespace FFBJoystick_Config
 
 		private void Write_Device_Config(byte cmd, bool Log)
 		{
-			// The value 2 is passed to CreatOutDataArray so that index 0 and index 1 can hold the
-			// command and the length written below.
-			int temp = 2;
-
 			if (DeviceConnected)
 			{
-				byte[] outBuffer = devData.CreatOutDataArray(temp);
+				// The value 2 is passed to CreatOutDataArray so that index 0 and index 1 can hold the
+				// command and the length written below.
+				byte[] outBuffer = devData.CreatOutDataArray(2);
 				outBuffer[0] = cmd;																// First byte Write Command ID
 				outBuffer[1] = (byte)devData.GetDataLenght();                                   // Second byte Data Lenght
 				

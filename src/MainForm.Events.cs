@@ -189,9 +189,7 @@ namespace FFBJoystick_Config
             int val = ((this.togSwitch_INV_MOTOR_X.IsOn) ? (1) : (0));
             this.togSwitch_INV_MOTOR_X.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
-            // GetHashCode on an enum value returns its underlying integer, so the second argument
-            // is the slot's numeric index.
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.Invert_Output_X.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (int)FFBData.APPCONFIG.Invert_Output_X);
         }
 
         private void togSwitch_INV_MOTOR_Y_Toggled(object sender, EventArgs e)
@@ -199,7 +197,7 @@ namespace FFBJoystick_Config
             int val = ((this.togSwitch_INV_MOTOR_Y.IsOn) ? (1) : (0));
             this.togSwitch_INV_MOTOR_Y.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.Invert_Output_Y.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (int)FFBData.APPCONFIG.Invert_Output_Y);
         }
 
         private void togSwitch_AutoCenter_Toggled(object sender, EventArgs e)
@@ -207,7 +205,7 @@ namespace FFBJoystick_Config
             int val = ((this.togSwitch_AutoCenter.IsOn) ? (1) : (0));
             this.togSwitch_AutoCenter.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.AutoCenter.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (int)FFBData.APPCONFIG.AutoCenter);
         }
 
         private void togSwitch_AUTO_CALIBRAION_Toggled(object sender, EventArgs e)
@@ -215,7 +213,7 @@ namespace FFBJoystick_Config
             int val = ((this.togSwitch_AUTO_CALIBRAION.IsOn) ? (1) : (0));
             this.togSwitch_AUTO_CALIBRAION.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.Auto_Calibration.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (int)FFBData.APPCONFIG.Auto_Calibration);
         }
 
         private void toggleSwitch_InvertAxisX_Toggled(object sender, EventArgs e)
@@ -223,7 +221,7 @@ namespace FFBJoystick_Config
             int val = ((this.toggleSwitch_InvertAxisX.IsOn) ? (1) : (0));
             this.toggleSwitch_InvertAxisX.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.Axis_Invert_X.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (int)FFBData.APPCONFIG.Axis_Invert_X);
         }
 
         private void toggleSwitch_InvertAxisY_Toggled(object sender, EventArgs e)
@@ -231,7 +229,7 @@ namespace FFBJoystick_Config
             int val = ((this.toggleSwitch_InvertAxisY.IsOn) ? (1) : (0));
             this.toggleSwitch_InvertAxisY.ForeColor = ((val == 1) ? (Color.DarkOrange) : (Color.White));
 
-            this.devData.SetAppConfigs((byte)(val), (byte)(FFBData.APPCONFIG.Axis_Invert_Y.GetHashCode()));
+            this.devData.SetAppConfigs((byte)(val), (int)FFBData.APPCONFIG.Axis_Invert_Y);
         }
 
         /// <summary>
@@ -593,7 +591,7 @@ namespace FFBJoystick_Config
         {
             // The combo box index is stored as the motor driver value, so item order must match
             // the device's numbering.
-            this.devData.SetAppConfigs((byte)this.comboBox_Motor_Driver.SelectedIndex, (byte)FFBData.APPCONFIG.Motor_Driver_Type);
+            this.devData.SetAppConfigs((byte)this.comboBox_Motor_Driver.SelectedIndex, (int)FFBData.APPCONFIG.Motor_Driver_Type);
 
             this.Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
         }
