@@ -90,74 +90,74 @@ namespace FFBJoystick_Config
 		{
 			if (textEdit_Constant_CF_Freq.InvokeRequired)
 			{
-				textEdit_Constant_CF_Freq.BeginInvoke((MethodInvoker)delegate () { textEdit_Constant_CF_Freq.Text = devData.GetFilterParam(0).ToString("0.00"); });
+				textEdit_Constant_CF_Freq.BeginInvoke((MethodInvoker)delegate () { textEdit_Constant_CF_Freq.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Constant_CF_Freq).ToString("0.00"); });
 			}
 			else
 			{
-				textEdit_Constant_CF_Freq.Text = devData.GetFilterParam(0).ToString("0.00");
+				textEdit_Constant_CF_Freq.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Constant_CF_Freq).ToString("0.00");
 			}
 			
 			if (textEdit_Constant_SampleTime.InvokeRequired)
 			{
-				textEdit_Constant_SampleTime.BeginInvoke((MethodInvoker)delegate () { textEdit_Constant_SampleTime.Text = devData.GetFilterParam(1).ToString("0.00"); });
+				textEdit_Constant_SampleTime.BeginInvoke((MethodInvoker)delegate () { textEdit_Constant_SampleTime.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Constant_SampleTime).ToString("0.00"); });
 			}
 			else
 			{
-				textEdit_Constant_SampleTime.Text = devData.GetFilterParam(1).ToString("0.00");
+				textEdit_Constant_SampleTime.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Constant_SampleTime).ToString("0.00");
 			}
 
 			if (textEdit_Damper_CF_Freq.InvokeRequired)
 			{
-				textEdit_Damper_CF_Freq.BeginInvoke((MethodInvoker)delegate () { textEdit_Damper_CF_Freq.Text = devData.GetFilterParam(2).ToString("0.00"); });
+				textEdit_Damper_CF_Freq.BeginInvoke((MethodInvoker)delegate () { textEdit_Damper_CF_Freq.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Damper_CF_Freq).ToString("0.00"); });
 			}
 			else
 			{
-				textEdit_Damper_CF_Freq.Text = devData.GetFilterParam(2).ToString("0.00");
+				textEdit_Damper_CF_Freq.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Damper_CF_Freq).ToString("0.00");
 			}
 
 			if (textEdit_Damper_SampleTime.InvokeRequired)
 			{
-				textEdit_Damper_SampleTime.BeginInvoke((MethodInvoker)delegate () { textEdit_Damper_SampleTime.Text = devData.GetFilterParam(3).ToString("0.00"); });
+				textEdit_Damper_SampleTime.BeginInvoke((MethodInvoker)delegate () { textEdit_Damper_SampleTime.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Damper_SampleTime).ToString("0.00"); });
 			}
 			else
 			{
-				textEdit_Damper_SampleTime.Text = devData.GetFilterParam(3).ToString("0.00");
+				textEdit_Damper_SampleTime.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Damper_SampleTime).ToString("0.00");
 			}
 
 			if (textEdit_Inertia_CF_Freq.InvokeRequired)
 			{
-				textEdit_Inertia_CF_Freq.BeginInvoke((MethodInvoker)delegate () { textEdit_Inertia_CF_Freq.Text = devData.GetFilterParam(4).ToString("0.00"); });
+				textEdit_Inertia_CF_Freq.BeginInvoke((MethodInvoker)delegate () { textEdit_Inertia_CF_Freq.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Inertia_CF_Freq).ToString("0.00"); });
 			}
 			else
 			{
-				textEdit_Inertia_CF_Freq.Text = devData.GetFilterParam(4).ToString("0.00");
+				textEdit_Inertia_CF_Freq.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Inertia_CF_Freq).ToString("0.00");
 			}
 			
 			if (textEdit_Inertia_SampleTime.InvokeRequired)
 			{
-				textEdit_Inertia_SampleTime.BeginInvoke((MethodInvoker)delegate () { textEdit_Inertia_SampleTime.Text = devData.GetFilterParam(5).ToString("0.00"); });
+				textEdit_Inertia_SampleTime.BeginInvoke((MethodInvoker)delegate () { textEdit_Inertia_SampleTime.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Inertia_SampleTime).ToString("0.00"); });
 			}
 			else
 			{
-				textEdit_Inertia_SampleTime.Text = devData.GetFilterParam(5).ToString("0.00");
+				textEdit_Inertia_SampleTime.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Inertia_SampleTime).ToString("0.00");
 			}
 
 			if (textEdit_Friction_CF_Freq.InvokeRequired)
 			{
-				textEdit_Friction_CF_Freq.BeginInvoke((MethodInvoker)delegate () { textEdit_Friction_CF_Freq.Text = devData.GetFilterParam(6).ToString("0.00"); });
+				textEdit_Friction_CF_Freq.BeginInvoke((MethodInvoker)delegate () { textEdit_Friction_CF_Freq.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Friction_CF_Freq).ToString("0.00"); });
 			}
 			else
 			{
-				textEdit_Friction_CF_Freq.Text = devData.GetFilterParam(6).ToString("0.00");
+				textEdit_Friction_CF_Freq.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Friction_CF_Freq).ToString("0.00");
 			}
 
 			if (textEdit_Friction_SampleTime.InvokeRequired)
 			{
-				textEdit_Friction_SampleTime.BeginInvoke((MethodInvoker)delegate () { textEdit_Friction_SampleTime.Text = devData.GetFilterParam(7).ToString("0.00"); });
+				textEdit_Friction_SampleTime.BeginInvoke((MethodInvoker)delegate () { textEdit_Friction_SampleTime.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Friction_SampleTime).ToString("0.00"); });
 			}
 			else
 			{
-				textEdit_Friction_SampleTime.Text = devData.GetFilterParam(7).ToString("0.00");
+				textEdit_Friction_SampleTime.Text = devData.GetFilterParam((int)FFBData.FILTER_PARAM.Friction_SampleTime).ToString("0.00");
 			}
 		}
 
@@ -166,50 +166,50 @@ namespace FFBJoystick_Config
 			int Temp = 0;
 
 			// Check DAC Min Max values, swap if wrong
-			if (devData.DACSettings[0, 0] > devData.DACSettings[0, 1])
+			if (devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin] > devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax])
 			{
-				Temp = devData.DACSettings[0, 0];
-				devData.DACSettings[0, 0] = devData.DACSettings[0, 1];
-				devData.DACSettings[0, 1] = Temp;
+				Temp = devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin];
+				devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin] = devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax];
+				devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax] = Temp;
 			}
 
-			if (devData.DACSettings[1, 0] > devData.DACSettings[1, 1])
+			if (devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin] > devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax])
 			{
-				Temp = devData.DACSettings[1, 0];
-				devData.DACSettings[1, 0] = devData.DACSettings[1, 1];
-				devData.DACSettings[1, 1] = Temp;
+				Temp = devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin];
+				devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin] = devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax];
+				devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax] = Temp;
 			}
 
 			// Columns 2 and 3 hold the torque min/max for each axis row. Columns 0 and 1 hold the
 			// speed min/max, and column 4 holds the dead zone.
-			if (devData.DACSettings[0, 2] > devData.DACSettings[0, 3])
+			if (devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin] > devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax])
 			{
-				Temp = devData.DACSettings[0, 2];
-				devData.DACSettings[0, 2] = devData.DACSettings[0, 3];
-				devData.DACSettings[0, 3] = Temp;
+				Temp = devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin];
+				devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin] = devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax];
+				devData.DACSettings[(int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax] = Temp;
 			}
 
-			if (devData.DACSettings[1, 2] > devData.DACSettings[1, 3])
+			if (devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin] > devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax])
 			{
-				Temp = devData.DACSettings[1, 2];
-				devData.DACSettings[1, 2] = devData.DACSettings[1, 3];
-				devData.DACSettings[1, 3] = Temp;
+				Temp = devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin];
+				devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin] = devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax];
+				devData.DACSettings[(int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax] = Temp;
 			}
 
 			// Speed values are shown divided by 10 and torque values by 30, using integer
 			// division. For example, a stored speed of 1234 shows as 123, and a torque of 100
 			// shows as 3.
-			uint RPM_MIN_X = (uint)(devData.GetDACSetting(0, 0) / 10);
-			uint RPM_MAX_X = (uint)(devData.GetDACSetting(0, 1) / 10);
+			uint RPM_MIN_X = (uint)(devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin) / 10);
+			uint RPM_MAX_X = (uint)(devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax) / 10);
 
-			uint RPM_MIN_Y = (uint)(devData.GetDACSetting(1, 0) / 10);
-			uint RPM_MAX_Y = (uint)(devData.GetDACSetting(1, 1) / 10);
+			uint RPM_MIN_Y = (uint)(devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin) / 10);
+			uint RPM_MAX_Y = (uint)(devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax) / 10);
 
-			uint TORQUE_MIN_X = (uint)(devData.GetDACSetting(0, 2) / 30);
-			uint TORQUE_MAX_X = (uint)(devData.GetDACSetting(0, 3) / 30);
+			uint TORQUE_MIN_X = (uint)(devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin) / 30);
+			uint TORQUE_MAX_X = (uint)(devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax) / 30);
 
-			uint TORQUE_MIN_Y = (uint)(devData.GetDACSetting(1, 2) / 30);
-			uint TORQUE_MAX_Y = (uint)(devData.GetDACSetting(1, 3) / 30);
+			uint TORQUE_MIN_Y = (uint)(devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin) / 30);
+			uint TORQUE_MAX_Y = (uint)(devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax) / 30);
 
 			if (labelControl_RPM_MIN_X.InvokeRequired)
 			{
@@ -287,141 +287,141 @@ namespace FFBJoystick_Config
 			{
 				rangeTrackBarSpeed_X.BeginInvoke((MethodInvoker)delegate ()
 				{
-					rangeTrackBarSpeed_X.Value = new TrackBarRange((int)devData.DACSettings.GetValue(0,0), (int)devData.DACSettings.GetValue(0, 1));
+					rangeTrackBarSpeed_X.Value = new TrackBarRange((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin), (int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax));
 				});
 			}
 			else
 			{
-				rangeTrackBarSpeed_X.Value = new TrackBarRange((int)devData.DACSettings.GetValue(0, 0), (int)devData.DACSettings.GetValue(0, 1));
+				rangeTrackBarSpeed_X.Value = new TrackBarRange((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin), (int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax));
 			}
 
 			if (rangeTrackBarSpeed_Y.InvokeRequired)
 			{
 				rangeTrackBarSpeed_Y.BeginInvoke((MethodInvoker)delegate ()
 				{
-					rangeTrackBarSpeed_Y.Value = new TrackBarRange((int)devData.DACSettings.GetValue(1, 0), (int)devData.DACSettings.GetValue(1, 1));
+					rangeTrackBarSpeed_Y.Value = new TrackBarRange((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin), (int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax));
 				});
 			}
 			else
 			{
-				rangeTrackBarSpeed_Y.Value = new TrackBarRange((int)devData.DACSettings.GetValue(1, 0), (int)devData.DACSettings.GetValue(1, 1));
+				rangeTrackBarSpeed_Y.Value = new TrackBarRange((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin), (int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax));
 			}
 
 			if (rangeTrackBarTorque_X.InvokeRequired)
 			{
 				rangeTrackBarTorque_X.BeginInvoke((MethodInvoker)delegate ()
 				{
-					rangeTrackBarTorque_X.Value = new TrackBarRange((int)devData.DACSettings.GetValue(0, 2), (int)devData.DACSettings.GetValue(0, 3));
+					rangeTrackBarTorque_X.Value = new TrackBarRange((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin), (int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax));
 				});
 			}
 			else
 			{
-				rangeTrackBarTorque_X.Value = new TrackBarRange((int)devData.DACSettings.GetValue(0, 2), (int)devData.DACSettings.GetValue(0, 3));
+				rangeTrackBarTorque_X.Value = new TrackBarRange((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin), (int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax));
 			}
 
 			if (rangeTrackBarTorque_Y.InvokeRequired)
 			{
 				rangeTrackBarTorque_Y.BeginInvoke((MethodInvoker)delegate ()
 				{
-					rangeTrackBarTorque_Y.Value = new TrackBarRange((int)devData.DACSettings.GetValue(1, 2), (int)devData.DACSettings.GetValue(1, 3));
+					rangeTrackBarTorque_Y.Value = new TrackBarRange((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin), (int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax));
 				});
 			}
 			else
 			{
-				rangeTrackBarTorque_Y.Value = new TrackBarRange((int)devData.DACSettings.GetValue(1, 2), (int)devData.DACSettings.GetValue(1, 3));
+				rangeTrackBarTorque_Y.Value = new TrackBarRange((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin), (int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax));
 			}
 
 			if (spinEdit_Max_Speed_X.InvokeRequired)
 			{
 				// Values are clamped to the DAC output range before being set on the spin edits.
 				// The range track bars above get the raw values without clamping.
-				spinEdit_Max_Speed_X.BeginInvoke((MethodInvoker)delegate () { spinEdit_Max_Speed_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(0, 1), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
+				spinEdit_Max_Speed_X.BeginInvoke((MethodInvoker)delegate () { spinEdit_Max_Speed_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
 			}
 			else
 			{
-				spinEdit_Max_Speed_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(0, 1), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
+				spinEdit_Max_Speed_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
 			}
 
 			if (spinEdit_Min_Speed_X.InvokeRequired)
 			{
-				spinEdit_Min_Speed_X.BeginInvoke((MethodInvoker)delegate () { spinEdit_Min_Speed_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(0, 0), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
+				spinEdit_Min_Speed_X.BeginInvoke((MethodInvoker)delegate () { spinEdit_Min_Speed_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
 			}
 			else
 			{
-				spinEdit_Min_Speed_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(0, 0), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
+				spinEdit_Min_Speed_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
 			}
 
 			if (spinEdit_Max_Speed_Y.InvokeRequired)
 			{
-				spinEdit_Max_Speed_Y.BeginInvoke((MethodInvoker)delegate () { spinEdit_Max_Speed_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(1, 1), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
+				spinEdit_Max_Speed_Y.BeginInvoke((MethodInvoker)delegate () { spinEdit_Max_Speed_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
 			}
 			else
 			{
-				spinEdit_Max_Speed_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(1, 1), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
+				spinEdit_Max_Speed_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
 			}
 
 			if (spinEdit_Min_Speed_Y.InvokeRequired)
 			{
-				spinEdit_Min_Speed_Y.BeginInvoke((MethodInvoker)delegate () { spinEdit_Min_Speed_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(1, 0), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
+				spinEdit_Min_Speed_Y.BeginInvoke((MethodInvoker)delegate () { spinEdit_Min_Speed_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
 			}
 			else
 			{
-				spinEdit_Min_Speed_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(1, 0), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
+				spinEdit_Min_Speed_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
 			}
 
 			if (spinEdit_Max_Torque_X.InvokeRequired)
 			{
-				spinEdit_Max_Torque_X.BeginInvoke((MethodInvoker)delegate () { spinEdit_Max_Torque_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(0, 3), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
+				spinEdit_Max_Torque_X.BeginInvoke((MethodInvoker)delegate () { spinEdit_Max_Torque_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
 			}
 			else
 			{
-				spinEdit_Max_Torque_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(0, 3), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
+				spinEdit_Max_Torque_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
 			}
 
 			if (spinEdit_Min_Torque_X.InvokeRequired)
 			{
-				spinEdit_Min_Torque_X.BeginInvoke((MethodInvoker)delegate () { spinEdit_Min_Torque_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(0, 2), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
+				spinEdit_Min_Torque_X.BeginInvoke((MethodInvoker)delegate () { spinEdit_Min_Torque_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
 			}
 			else
 			{
-				spinEdit_Min_Torque_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(0, 2), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
+				spinEdit_Min_Torque_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
 			}
 
 			if (spinEdit_Max_Torque_Y.InvokeRequired)
 			{
-				spinEdit_Max_Torque_Y.BeginInvoke((MethodInvoker)delegate () { spinEdit_Max_Torque_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(1, 3), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
+				spinEdit_Max_Torque_Y.BeginInvoke((MethodInvoker)delegate () { spinEdit_Max_Torque_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
 			}
 			else
 			{
-				spinEdit_Max_Torque_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(1, 3), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
+				spinEdit_Max_Torque_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
 			}
 
 			if (spinEdit_Min_Torque_Y.InvokeRequired)
 			{
-				spinEdit_Min_Torque_Y.BeginInvoke((MethodInvoker)delegate () { spinEdit_Min_Torque_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(1, 2), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
+				spinEdit_Min_Torque_Y.BeginInvoke((MethodInvoker)delegate () { spinEdit_Min_Torque_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT); });
 			}
 			else
 			{
-				spinEdit_Min_Torque_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(1, 2), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
+				spinEdit_Min_Torque_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin), MIN_DAC_OUT_VOLT, MAX_DAC_OUT_VOLT);
 			}
 
 			if (spinEdit_Dead_Zone_X.InvokeRequired)
 			{
 				// The dead zone uses a fixed range of 0 to 9999, not the DAC voltage range.
-				spinEdit_Dead_Zone_X.BeginInvoke((MethodInvoker)delegate () { spinEdit_Dead_Zone_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(0, 4), 0, 9999); });
+				spinEdit_Dead_Zone_X.BeginInvoke((MethodInvoker)delegate () { spinEdit_Dead_Zone_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, 4), 0, 9999); });
 			}
 			else
 			{
-				spinEdit_Dead_Zone_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(0, 4), 0, 9999);
+				spinEdit_Dead_Zone_X.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.X, 4), 0, 9999);
 			}
 
 			if (spinEdit_Dead_Zone_Y.InvokeRequired)
 			{
-				spinEdit_Dead_Zone_Y.BeginInvoke((MethodInvoker)delegate () { spinEdit_Dead_Zone_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(1, 4), 0, 9999); });
+				spinEdit_Dead_Zone_Y.BeginInvoke((MethodInvoker)delegate () { spinEdit_Dead_Zone_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, 4), 0, 9999); });
 			}
 			else
 			{
-				spinEdit_Dead_Zone_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue(1, 4), 0, 9999);
+				spinEdit_Dead_Zone_Y.Value = (int)devData.constrain((int)devData.DACSettings.GetValue((int)FFBData.AXIS.Y, 4), 0, 9999);
 			}
 
 			if (spinEdit_Home_Speed.InvokeRequired)
@@ -522,11 +522,11 @@ namespace FFBJoystick_Config
 
 				// Command 16 clears the pending-write state. Command 17 marks a write as pending,
 				// and that state is shown by update_WriteIndicator_status.
-				if (cmd == 16)
+				if (cmd == (int)FFBData.REQUEST.WRITE_DEVICE_NORESET)
 				{
 					GLOBAL_STATUS = APP_STATE.NO_ACTION;
 				}
-				else if (cmd == 17)
+				else if (cmd == (int)FFBData.REQUEST.WRITE_DEVICE_APPLY)
 				{
 					GLOBAL_STATUS = APP_STATE.WRITE_DEVIVE_REQUEST;
 				}
@@ -614,7 +614,7 @@ namespace FFBJoystick_Config
 						devData.SetGainSetting((byte)trackBarArray_Gains[row, col].Value, row, col);
 						// Every edited gain is sent at once with command 17, which marks a write
 						// as pending.
-						Write_Device_Config(17, false);
+						Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_APPLY, false);
 					}
 				}
 			}

@@ -310,26 +310,26 @@ namespace FFBJoystick_Config
         /// </summary>
         private void rangeTrackBarSpeed_X_MouseHover(object sender, EventArgs e)
         {
-            this.rangeTrackBarSpeed_X.ToolTip = "Motor X Speed Min: " + this.devData.GetDACSetting(0, 0) + ", Max: " + this.devData.GetDACSetting(0, 1);
+            this.rangeTrackBarSpeed_X.ToolTip = "Motor X Speed Min: " + this.devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin) + ", Max: " + this.devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax);
             this.rangeTrackBarSpeed_X.ShowToolTips = true;
         }
 
         private void rangeTrackBarSpeed_Y_MouseHover(object sender, EventArgs e)
         {
-            this.rangeTrackBarSpeed_Y.ToolTip = "Motor Y Speed Min: " + this.devData.GetDACSetting(1, 0) + ", Max: " + this.devData.GetDACSetting(1, 1);
+            this.rangeTrackBarSpeed_Y.ToolTip = "Motor Y Speed Min: " + this.devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin) + ", Max: " + this.devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax);
             this.rangeTrackBarSpeed_Y.ShowToolTips = true;
         }
 
         private void rangeTrackBarTorque_X_MouseHover(object sender, EventArgs e)
         {
             // Indexes 2 and 3 hold min and max torque.
-            this.rangeTrackBarTorque_X.ToolTip = "Motor X Torque Min: " + this.devData.GetDACSetting(0, 2) + ", Max: " + this.devData.GetDACSetting(0, 3);
+            this.rangeTrackBarTorque_X.ToolTip = "Motor X Torque Min: " + this.devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin) + ", Max: " + this.devData.GetDACSetting((int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax);
             this.rangeTrackBarTorque_X.ShowToolTips = true;
         }
 
         private void rangeTrackBarTorque_Y_MouseHover(object sender, EventArgs e)
         {
-            this.rangeTrackBarTorque_Y.ToolTip = "Motor Y Torque Min: " + this.devData.GetDACSetting(1, 2) + ", Max: " + this.devData.GetDACSetting(1, 3);
+            this.rangeTrackBarTorque_Y.ToolTip = "Motor Y Torque Min: " + this.devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin) + ", Max: " + this.devData.GetDACSetting((int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax);
             this.rangeTrackBarTorque_Y.ShowToolTips = true;
         }
 
@@ -354,7 +354,7 @@ namespace FFBJoystick_Config
                     {
                         val = this.MAX_DAC_OUT_VOLT;
                     }
-                    this.devData.SetDACSetting(val, 0, 1);
+                    this.devData.SetDACSetting(val, (int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax);
                     break;
 
                 case "spinEdit_Min_Speed_X":
@@ -366,7 +366,7 @@ namespace FFBJoystick_Config
                     {
                         val = this.MAX_DAC_OUT_VOLT;
                     }
-                    this.devData.SetDACSetting(val, 0, 0);
+                    this.devData.SetDACSetting(val, (int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin);
                     break;
 
                 case "spinEdit_Max_Speed_Y":
@@ -378,7 +378,7 @@ namespace FFBJoystick_Config
                     {
                         val = this.MAX_DAC_OUT_VOLT;
                     }
-                    this.devData.SetDACSetting(val, 1, 1);
+                    this.devData.SetDACSetting(val, (int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax);
                     break;
 
                 case "spinEdit_Min_Speed_Y":
@@ -390,7 +390,7 @@ namespace FFBJoystick_Config
                     {
                         val = this.MAX_DAC_OUT_VOLT;
                     }
-                    this.devData.SetDACSetting(val, 1, 0);
+                    this.devData.SetDACSetting(val, (int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin);
                     break;
 
                 case "spinEdit_Max_Torque_X":
@@ -402,7 +402,7 @@ namespace FFBJoystick_Config
                     {
                         val = this.MAX_DAC_OUT_VOLT;
                     }
-                    this.devData.SetDACSetting(val, 0, 3);
+                    this.devData.SetDACSetting(val, (int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax);
                     break;
 
                 case "spinEdit_Min_Torque_X":
@@ -414,7 +414,7 @@ namespace FFBJoystick_Config
                     {
                         val = this.MAX_DAC_OUT_VOLT;
                     }
-                    this.devData.SetDACSetting(val, 0, 2);
+                    this.devData.SetDACSetting(val, (int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin);
                     break;
 
                 case "spinEdit_Max_Torque_Y":
@@ -426,7 +426,7 @@ namespace FFBJoystick_Config
                     {
                         val = this.MAX_DAC_OUT_VOLT;
                     }
-                    this.devData.SetDACSetting(val, 1, 3);
+                    this.devData.SetDACSetting(val, (int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax);
                     break;
 
                 case "spinEdit_Min_Torque_Y":
@@ -438,7 +438,7 @@ namespace FFBJoystick_Config
                     {
                         val = this.MAX_DAC_OUT_VOLT;
                     }
-                    this.devData.SetDACSetting(val, 1, 2);
+                    this.devData.SetDACSetting(val, (int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin);
                     break;
 
                 case "spinEdit_Dead_Zone_X":
@@ -450,7 +450,7 @@ namespace FFBJoystick_Config
                     {
                         val = 9999;
                     }
-                    this.devData.SetDACSetting(val, 0, 4);
+                    this.devData.SetDACSetting(val, (int)FFBData.AXIS.X, 4);
                     break;
 
                 case "spinEdit_Dead_Zone_Y":
@@ -462,7 +462,7 @@ namespace FFBJoystick_Config
                     {
                         val = 9999;
                     }
-                    this.devData.SetDACSetting(val, 1, 4);
+                    this.devData.SetDACSetting(val, (int)FFBData.AXIS.Y, 4);
                     break;
 
                 case "spinEdit_Home_Speed":
@@ -498,32 +498,32 @@ namespace FFBJoystick_Config
         /// </summary>
         private void rangeTrackBarTorque_Y_Properties_ValueChanged(object sender, EventArgs e)
         {
-            this.devData.SetDACSetting(this.rangeTrackBarTorque_Y.Value.Minimum, 1, 2);
-            this.devData.SetDACSetting(this.rangeTrackBarTorque_Y.Value.Maximum, 1, 3);
+            this.devData.SetDACSetting(this.rangeTrackBarTorque_Y.Value.Minimum, (int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMin);
+            this.devData.SetDACSetting(this.rangeTrackBarTorque_Y.Value.Maximum, (int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.TorqueMax);
 
             this.Update_DAC_GUI();
         }
 
         private void rangeTrackBarSpeed_Y_Properties_ValueChanged(object sender, EventArgs e)
         {
-            this.devData.SetDACSetting(this.rangeTrackBarSpeed_Y.Value.Minimum, 1, 0);
-            this.devData.SetDACSetting(this.rangeTrackBarSpeed_Y.Value.Maximum, 1, 1);
+            this.devData.SetDACSetting(this.rangeTrackBarSpeed_Y.Value.Minimum, (int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMin);
+            this.devData.SetDACSetting(this.rangeTrackBarSpeed_Y.Value.Maximum, (int)FFBData.AXIS.Y, (int)FFBData.DACSETTING.SpeedMax);
 
             this.Update_DAC_GUI();
         }
 
         private void rangeTrackBarTorque_X_Properties_ValueChanged(object sender, EventArgs e)
         {
-            this.devData.SetDACSetting(this.rangeTrackBarTorque_X.Value.Minimum, 0, 2);
-            this.devData.SetDACSetting(this.rangeTrackBarTorque_X.Value.Maximum, 0, 3);
+            this.devData.SetDACSetting(this.rangeTrackBarTorque_X.Value.Minimum, (int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMin);
+            this.devData.SetDACSetting(this.rangeTrackBarTorque_X.Value.Maximum, (int)FFBData.AXIS.X, (int)FFBData.DACSETTING.TorqueMax);
 
             this.Update_DAC_GUI();
         }
 
         private void rangeTrackBarSpeed_X_Properties_ValueChanged(object sender, EventArgs e)
         {
-            this.devData.SetDACSetting(this.rangeTrackBarSpeed_X.Value.Minimum, 0, 0);
-            this.devData.SetDACSetting(this.rangeTrackBarSpeed_X.Value.Maximum, 0, 1);
+            this.devData.SetDACSetting(this.rangeTrackBarSpeed_X.Value.Minimum, (int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMin);
+            this.devData.SetDACSetting(this.rangeTrackBarSpeed_X.Value.Maximum, (int)FFBData.AXIS.X, (int)FFBData.DACSETTING.SpeedMax);
 
             this.Update_DAC_GUI();
         }

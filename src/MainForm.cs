@@ -287,7 +287,7 @@ namespace FFBJoystick_Config
                     MessageBoxButtons buttons = MessageBoxButtons.YesNo;
                     if (MessageBox.Show(message, caption, buttons) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        Write_Device_Config(0x10, true);
+                        Write_Device_Config((int)FFBData.REQUEST.WRITE_DEVICE_NORESET, true);
                     }
                 }
                 if (FFBJoystik_Stream != null)
