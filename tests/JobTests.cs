@@ -15,7 +15,8 @@ using Xunit;
 namespace FFBJoystick_Config.Tests
 {
     /// <summary>
-    /// One test a job of ../shared/jobs.md, each through the main window as the program builds it.
+    /// One test for each thing a user does with the program, each through the main window as the
+    /// program builds it.
     /// </summary>
     public class JobTests
     {
